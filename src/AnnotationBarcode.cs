@@ -1,0 +1,150 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Velnerio.DocumentFilters {
+
+    /// <summary>
+    /// Shared base of the barcode stamps. It adds subtype, caption, content, error correction,
+    /// margin and background color to AnnotationStamp.
+    /// </summary>
+    public class AnnotationBarcode : AnnotationStamp {
+		private HandleRef swigCPtr;
+
+		/// <summary>
+		/// Keeps the typed pointer here and hands AnnotationStamp the upcast pointer, with the same
+		/// ownership flag.
+		/// </summary>
+		internal AnnotationBarcode(IntPtr cPtr, bool cMemoryOwn) : base(isys_docfiltersPINVOKE.AnnotationBarcode_SWIGUpcast(cPtr), cMemoryOwn) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		internal static HandleRef getCPtr(AnnotationBarcode obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+
+		/// <summary>
+		/// When reached from a subclass the flag is already false, so only the handle is zeroed.
+		/// base.Dispose runs inside the lock after this handle is cleared.
+		/// </summary>
+		protected override void Dispose(bool disposing) {
+			lock (this) {
+				if (swigCPtr.Handle != IntPtr.Zero) {
+					if (swigCMemOwn) {
+						swigCMemOwn = false;
+						isys_docfiltersPINVOKE.delete_AnnotationBarcode(swigCPtr);
+					}
+					swigCPtr = new HandleRef(null, IntPtr.Zero);
+				}
+				base.Dispose(disposing);
+			}
+		}
+
+		/// <summary>
+		/// Each accessor calls native code and then rethrows any pending native error, so a failed
+		/// call never returns a value silently.
+		/// </summary>
+		public string GetSubType() {
+			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetSubType(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetSubType(string value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetSubType(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		public string GetCaption() {
+			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetCaption(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetCaption(string value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetCaption(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		public string GetContent() {
+			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetContent(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetContent(string value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetContent(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		/// <summary>
+		/// Values pass to native code unchanged. No range is checked on the managed side.
+		/// </summary>
+		public int GetErrorCorrectionLevel() {
+			int ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetErrorCorrectionLevel(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetErrorCorrectionLevel(int value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetErrorCorrectionLevel(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		public int GetMargin() {
+			int ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetMargin(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetMargin(int value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetMargin(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		public string GetBgColor() {
+			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetBgColor(swigCPtr);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			return ret;
+		}
+
+		public void SetBgColor(string value) {
+			isys_docfiltersPINVOKE.AnnotationBarcode_SetBgColor(swigCPtr, value);
+			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+		}
+
+		/// <summary>
+		/// Every get re-reads native state, and nothing is cached in managed fields.
+		/// </summary>
+		public string SubType {
+			get { return GetSubType(); }
+			set { SetSubType(value); }
+		}
+
+		public string Caption {
+			get { return GetCaption(); }
+			set { SetCaption(value); }
+		}
+
+		public string Content {
+			get { return GetContent(); }
+			set { SetContent(value); }
+		}
+
+		public int ErrorCorrectionLevel {
+			get { return GetErrorCorrectionLevel(); }
+			set { SetErrorCorrectionLevel(value); }
+		}
+
+		public int Margin {
+			get { return GetMargin(); }
+			set { SetMargin(value); }
+		}
+
+		public string BgColor {
+			get { return GetBgColor(); }
+			set { SetBgColor(value); }
+		}
+
+	}
+
+}

@@ -1,0 +1,42 @@
+namespace Velnerio.DocumentFilters {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Only adds ownership handling and a constructor; all other members come from
+/// AnnotationTextMarkup.
+/// </summary>
+public class AnnotationHighlight : AnnotationTextMarkup {
+  private HandleRef swigCPtr;
+
+  internal AnnotationHighlight(IntPtr cPtr, bool cMemoryOwn) : base(welrobex_docfiltersPINVOKE.AnnotationHighlight_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(AnnotationHighlight obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          welrobex_docfiltersPINVOKE.delete_AnnotationHighlight(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  /// <summary>
+  /// The new native object is owned by this wrapper and deleted on Dispose.
+  /// </summary>
+  public AnnotationHighlight() : this(welrobex_docfiltersPINVOKE.new_AnnotationHighlight(), true) {
+  }
+
+}
+
+}
