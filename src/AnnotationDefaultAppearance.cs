@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
