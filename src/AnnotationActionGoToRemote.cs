@@ -57,9 +57,8 @@ public class AnnotationActionGoToRemote : AnnotationAction {
   }
 
   public AnnotationRect GetRect(){
-    // Unlike the other rectangle getters, this wrapper owns what it receives. Disposing it, or
-    // letting it be collected, deletes that native rectangle.
-    AnnotationRect ret = new AnnotationRect(welrobex_docfiltersPINVOKE.AnnotationActionGoToRemote_GetRect(swigCPtr), true);
+    // Non-owning wrapper: the rectangle belongs to the action, like every other embedded getter.
+    AnnotationRect ret = new AnnotationRect(welrobex_docfiltersPINVOKE.AnnotationActionGoToRemote_GetRect(swigCPtr), false);
     if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

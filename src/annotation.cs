@@ -170,10 +170,10 @@ public class Annotation : IDisposable {
     // disposed or collected.
     CDateTime ret = new CDateTime(welrobex_docfiltersPINVOKE.Annotation_GetDateModified(swigCPtr), true);
     if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
-    // Milliseconds are dropped: a date set as 10:15:30.250 reads back as 10:15:30. The result has
+    // Milliseconds are kept: a date set as 10:15:30.250 reads back as 10:15:30.250. The result has
     // DateTimeKind.Unspecified. Native fields out of range, such as month 0, make the DateTime
     // constructor throw ArgumentOutOfRangeException.
-    return new System.DateTime(ret.year(), ret.month(), ret.day(), ret.hour(), ret.minute(), ret.second());
+    return new System.DateTime(ret.year(), ret.month(), ret.day(), ret.hour(), ret.minute(), ret.second(), ret.millisecond());
   }
 
   public void SetDateModified(System.DateTime value){
@@ -185,11 +185,10 @@ public class Annotation : IDisposable {
   }
 
   public System.DateTime GetDateCreated(){
-    // Same conversion as GetDateModified, with the same loss of milliseconds and the same
-    // Unspecified kind.
+    // Same conversion as GetDateModified, milliseconds included, with the same Unspecified kind.
     CDateTime ret = new CDateTime(welrobex_docfiltersPINVOKE.Annotation_GetDateCreated(swigCPtr), true);
     if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
-    return new System.DateTime(ret.year(), ret.month(), ret.day(), ret.hour(), ret.minute(), ret.second());
+    return new System.DateTime(ret.year(), ret.month(), ret.day(), ret.hour(), ret.minute(), ret.second(), ret.millisecond());
   }
 
   public void SetDateCreated(System.DateTime value){
