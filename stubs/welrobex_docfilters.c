@@ -265,7 +265,10 @@ API void AnnotationGS1_128_AddPart(Obj *o, const char *name, const char *value) 
 }
 
 API Obj *AnnotationLink_GetAction(Obj *o) { Val *v = find(o, "Action"); return v ? v->o : NULL; }
-API void AnnotationLink_SetAction(Obj *o, Obj *action) { slot(o, "Action", CHILD)->o = action ? obj_copy(action) : NULL; }
+API void AnnotationLink_SetAction(Obj *o, Obj *action) {
+  Obj *copy = action ? obj_copy(action) : NULL; /* before slot frees the old one, which may be action */
+  slot(o, "Action", CHILD)->o = copy;
+}
 
 STRING(AnnotationAction, ActionType) BOOLF(AnnotationAction, NewWindow)
 INTF(AnnotationActionGoTo, Page) REALF(AnnotationActionGoTo, Zoom) OBJECT(AnnotationActionGoTo, Rect, AnnotationRect)
