@@ -134,7 +134,8 @@ API char *Annotation_ToJSON(Obj *o) {
 /* ---- entry points of the object model, one macro line each ---- */
 #define NEW(C) API Obj *new_##C(void) { return obj_new(#C); }
 #define DELETE(C) API void delete_##C(Obj *o) { obj_free(o); }
-#define UPCAST(C) API Obj *C##_SWIGUpcast(Obj *o) { return o; } DELETE(C)
+/* A derived class: its upcast returns the same object, which serves the whole chain. */
+#define DERIVED(C) API Obj *C##_SWIGUpcast(Obj *o) { return o; } DELETE(C)
 #define FIELD(C, K, T, TYPE) API T C##_Get##K(Obj *o) { return (T)get_d(o, #K); } \
   API void C##_Set##K(Obj *o, T value) { slot(o, #K, TYPE)->d = value; }
 #define INTF(C, K) FIELD(C, K, int, INT)
@@ -179,9 +180,9 @@ static Obj *annotation(const char *kind, int type) {
 
 #define ANNOTATION(C, T) API Obj *new_##C(void) { return annotation(#C, T); }
 #define BARCODE(C) API Obj *new_Annotation##C(void) { Obj *o = annotation("Annotation" #C, T_BARCODE); \
-  slot(o, "SubType", STR)->s = strdup(#C); return o; } UPCAST(Annotation##C)
+  slot(o, "SubType", STR)->s = strdup(#C); return o; } DERIVED(Annotation##C)
 #define ACTION(C) API Obj *new_AnnotationAction##C(void) { Obj *o = obj_new("AnnotationAction" #C); \
-  slot(o, "ActionType", STR)->s = strdup(#C); return o; } UPCAST(AnnotationAction##C)
+  slot(o, "ActionType", STR)->s = strdup(#C); return o; } DERIVED(AnnotationAction##C)
 #define DATEPART(K) API int CDateTime_##K(Obj *o) { return (int)get_d(o, #K); }
 #define DATE(K) API Obj *Annotation_Get##K(Obj *o) { return obj_copy(child(o, #K, now)); } SETOBJ(Annotation, K, now)
 
@@ -201,20 +202,20 @@ DATEPART(year) DATEPART(month) DATEPART(day) DATEPART(hour) DATEPART(minute) DAT
 DATEPART(millisecond)
 
 ANNOTATION(Annotation, T_UNKNOWN) DELETE(Annotation)
-ANNOTATION(AnnotationPopup, T_POPUP) UPCAST(AnnotationPopup)
-ANNOTATION(AnnotationHighlight, T_HIGHLIGHT) UPCAST(AnnotationHighlight)
-ANNOTATION(AnnotationUnderline, T_UNDERLINE) UPCAST(AnnotationUnderline)
-ANNOTATION(AnnotationStrikeout, T_STRIKEOUT) UPCAST(AnnotationStrikeout)
-ANNOTATION(AnnotationInk, T_INK) UPCAST(AnnotationInk)
-ANNOTATION(AnnotationLine, T_LINE) UPCAST(AnnotationLine)
-ANNOTATION(AnnotationLink, T_LINK) UPCAST(AnnotationLink)
-ANNOTATION(AnnotationEllipse, T_ELLIPSE) UPCAST(AnnotationEllipse)
-ANNOTATION(AnnotationFreeText, T_FREETEXT) UPCAST(AnnotationFreeText)
-ANNOTATION(AnnotationNote, T_NOTE) UPCAST(AnnotationNote)
-ANNOTATION(AnnotationStickyNote, T_STICKYNOTE) UPCAST(AnnotationStickyNote)
-ANNOTATION(AnnotationStamp, T_STAMP) UPCAST(AnnotationStamp)
-UPCAST(AnnotationTextMarkup)
-UPCAST(AnnotationBarcode)
+ANNOTATION(AnnotationPopup, T_POPUP) DERIVED(AnnotationPopup)
+ANNOTATION(AnnotationHighlight, T_HIGHLIGHT) DERIVED(AnnotationHighlight)
+ANNOTATION(AnnotationUnderline, T_UNDERLINE) DERIVED(AnnotationUnderline)
+ANNOTATION(AnnotationStrikeout, T_STRIKEOUT) DERIVED(AnnotationStrikeout)
+ANNOTATION(AnnotationInk, T_INK) DERIVED(AnnotationInk)
+ANNOTATION(AnnotationLine, T_LINE) DERIVED(AnnotationLine)
+ANNOTATION(AnnotationLink, T_LINK) DERIVED(AnnotationLink)
+ANNOTATION(AnnotationEllipse, T_ELLIPSE) DERIVED(AnnotationEllipse)
+ANNOTATION(AnnotationFreeText, T_FREETEXT) DERIVED(AnnotationFreeText)
+ANNOTATION(AnnotationNote, T_NOTE) DERIVED(AnnotationNote)
+ANNOTATION(AnnotationStickyNote, T_STICKYNOTE) DERIVED(AnnotationStickyNote)
+ANNOTATION(AnnotationStamp, T_STAMP) DERIVED(AnnotationStamp)
+DERIVED(AnnotationTextMarkup)
+DERIVED(AnnotationBarcode)
 BARCODE(Aztec) BARCODE(Code128) BARCODE(Code39) BARCODE(Code93) BARCODE(DataMatrix) BARCODE(GS1_128)
 DELETE(AnnotationAction)
 ACTION(GoTo) ACTION(GoToRemote) ACTION(Named) ACTION(Uri)
