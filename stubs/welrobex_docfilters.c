@@ -87,6 +87,7 @@ static Obj *child(Obj *o, const char *name, Obj *(*make)(void)) {
 }
 
 static char *get_s(Obj *o, const char *name) { Val *v = find(o, name); return v && v->s ? strdup(v->s) : NULL; }
+static void set_s(Obj *o, const char *name, const char *value) { slot(o, name, STR)->s = value ? strdup(value) : NULL; }
 static double get_d(Obj *o, const char *name) { Val *v = find(o, name); return v ? v->d : 0; }
 
 /* ---- JSON ---- */
@@ -142,7 +143,7 @@ API char *Annotation_ToJSON(Obj *o) {
 #define BOOLF(C, K) FIELD(C, K, int, BOOL)
 #define REALF(C, K) FIELD(C, K, double, REAL)
 #define STRING(C, K) API char *C##_Get##K(Obj *o) { return get_s(o, #K); } \
-  API void C##_Set##K(Obj *o, const char *value) { slot(o, #K, STR)->s = value ? strdup(value) : NULL; }
+  API void C##_Set##K(Obj *o, const char *value) { set_s(o, #K, value); }
 #define SETOBJ(C, K, MAKE) API void C##_Set##K(Obj *o, Obj *value) { \
   if (value) copy_into(child(o, #K, MAKE), value); else fail(E_NULL, "null " #K " given to " #C); }
 #define OBJECT(C, K, M) API Obj *C##_Get##K(Obj *o) { return child(o, #K, new_##M); } SETOBJ(C, K, new_##M)
@@ -180,9 +181,9 @@ static Obj *annotation(const char *kind, int type) {
 
 #define ANNOTATION(C, T) API Obj *new_##C(void) { return annotation(#C, T); }
 #define BARCODE(C) API Obj *new_Annotation##C(void) { Obj *o = annotation("Annotation" #C, T_BARCODE); \
-  slot(o, "SubType", STR)->s = strdup(#C); return o; } DERIVED(Annotation##C)
+  set_s(o, "SubType", #C); return o; } DERIVED(Annotation##C)
 #define ACTION(C) API Obj *new_AnnotationAction##C(void) { Obj *o = obj_new("AnnotationAction" #C); \
-  slot(o, "ActionType", STR)->s = strdup(#C); return o; } DERIVED(AnnotationAction##C)
+  set_s(o, "ActionType", #C); return o; } DERIVED(AnnotationAction##C)
 #define DATEPART(K) API int CDateTime_##K(Obj *o) { return (int)get_d(o, #K); }
 #define DATE(K) API Obj *Annotation_Get##K(Obj *o) { return obj_copy(child(o, #K, now)); } SETOBJ(Annotation, K, now)
 
@@ -260,8 +261,8 @@ static Obj *parts(void) { return obj_new("Parts"); }
 
 API void AnnotationGS1_128_AddPart(Obj *o, const char *name, const char *value) {
   Obj *part = obj_new("Part");
-  slot(part, "Name", STR)->s = name ? strdup(name) : NULL;
-  slot(part, "Value", STR)->s = value ? strdup(value) : NULL;
+  set_s(part, "Name", name);
+  set_s(part, "Value", value);
   push(child(o, "Parts", parts), part);
 }
 
