@@ -64,7 +64,7 @@ namespace Velnerio.DocumentFilters {
 		{
 			byte[] bytes = new byte[stream.Length];
 			stream.Seek(0, System.IO.SeekOrigin.Begin);
-			stream.Read(bytes, 0, (int)stream.Length);
+			stream.ReadExactly(bytes, 0, (int)stream.Length);
 			// Content holds the bytes as Base64 text, and Encoding records that scheme. For
 			// example, three bytes become four characters.
 			Content = Convert.ToBase64String(bytes);

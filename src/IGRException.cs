@@ -19,7 +19,7 @@ public class IGRException : System.Exception {
     m_errorCode = errorCode;
   }
 
-  public IGRException(int errorCode, string message, Exception inner) : base(message) {
+  public IGRException(int errorCode, string message, Exception inner) : base(message, inner) {
     m_errorCode = errorCode;
   }
 

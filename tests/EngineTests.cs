@@ -79,6 +79,7 @@ public class EngineTests {
     using DocumentFilters filters = Engine();
     IGRException e = Assert.Throws<IGRException>(() => filters.GetExtractor("/no/such/document.pdf"));
     Assert.Equal(2, e.errorCode);
+    Assert.Same(e, new IGRException(e.errorCode, "open failed", e).InnerException);
     using Extractor next = filters.GetExtractor(new byte[] { 1 });
     Assert.NotNull(next);
   }
