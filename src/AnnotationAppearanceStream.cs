@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -47,7 +46,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationAppearanceStream(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationAppearanceStream(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -74,38 +73,38 @@ namespace Velnerio.DocumentFilters {
 		}
 
 		public string GetContentType() {
-			string ret = isys_docfiltersPINVOKE.AnnotationAppearanceStream_GetContentType(swigCPtr);
+			string ret = welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_GetContentType(swigCPtr);
 			// Every native call is followed by this check, so an error left pending by native code
 			// surfaces here as an exception.
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetContentType(string value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStream_SetContentType(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_SetContentType(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetEncoding() {
-			string ret = isys_docfiltersPINVOKE.AnnotationAppearanceStream_GetEncoding(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_GetEncoding(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetEncoding(string value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStream_SetEncoding(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_SetEncoding(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetContent() {
-			string ret = isys_docfiltersPINVOKE.AnnotationAppearanceStream_GetContent(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_GetContent(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetContent(string value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStream_SetContent(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStream_SetContent(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string ContentType {
@@ -123,7 +122,7 @@ namespace Velnerio.DocumentFilters {
 			set { SetContent(value); }
 		}
 
-		public AnnotationAppearanceStream() : this(isys_docfiltersPINVOKE.new_AnnotationAppearanceStream(), true) {
+		public AnnotationAppearanceStream() : this(welrobex_docfiltersPINVOKE.new_AnnotationAppearanceStream(), true) {
 		}
 
 	}

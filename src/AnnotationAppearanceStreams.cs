@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -39,7 +38,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationAppearanceStreams(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationAppearanceStreams(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -51,8 +50,8 @@ namespace Velnerio.DocumentFilters {
 		/// never deletes the native object it points to.
 		/// </summary>
 		public AnnotationAppearanceStream GetNormal() {
-			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(isys_docfiltersPINVOKE.AnnotationAppearanceStreams_GetNormal(swigCPtr), false);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_GetNormal(swigCPtr), false);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
@@ -61,30 +60,30 @@ namespace Velnerio.DocumentFilters {
 		/// ownership flag, so disposing it later still deletes its native object if it owns one.
 		/// </summary>
 		public void SetNormal(AnnotationAppearanceStream value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStreams_SetNormal(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_SetNormal(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public AnnotationAppearanceStream GetRollOver() {
-			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(isys_docfiltersPINVOKE.AnnotationAppearanceStreams_GetRollOver(swigCPtr), false);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_GetRollOver(swigCPtr), false);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetRollOver(AnnotationAppearanceStream value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStreams_SetRollOver(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_SetRollOver(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public AnnotationAppearanceStream GetDown() {
-			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(isys_docfiltersPINVOKE.AnnotationAppearanceStreams_GetDown(swigCPtr), false);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			AnnotationAppearanceStream ret = new AnnotationAppearanceStream(welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_GetDown(swigCPtr), false);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetDown(AnnotationAppearanceStream value) {
-			isys_docfiltersPINVOKE.AnnotationAppearanceStreams_SetDown(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationAppearanceStreams_SetDown(swigCPtr, AnnotationAppearanceStream.getCPtr(value));
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public AnnotationAppearanceStream Normal {
@@ -106,7 +105,7 @@ namespace Velnerio.DocumentFilters {
 		/// Creates a fresh native object that this wrapper owns and releases in Dispose or the
 		/// finalizer.
 		/// </summary>
-		public AnnotationAppearanceStreams() : this(isys_docfiltersPINVOKE.new_AnnotationAppearanceStreams(), true) {
+		public AnnotationAppearanceStreams() : this(welrobex_docfiltersPINVOKE.new_AnnotationAppearanceStreams(), true) {
 
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -15,7 +14,7 @@ namespace Velnerio.DocumentFilters {
 		/// Keeps the typed pointer here and hands AnnotationStamp the upcast pointer, with the same
 		/// ownership flag.
 		/// </summary>
-		internal AnnotationBarcode(IntPtr cPtr, bool cMemoryOwn) : base(isys_docfiltersPINVOKE.AnnotationBarcode_SWIGUpcast(cPtr), cMemoryOwn) {
+		internal AnnotationBarcode(IntPtr cPtr, bool cMemoryOwn) : base(welrobex_docfiltersPINVOKE.AnnotationBarcode_SWIGUpcast(cPtr), cMemoryOwn) {
 			swigCPtr = new HandleRef(this, cPtr);
 		}
 
@@ -32,7 +31,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationBarcode(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationBarcode(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -45,72 +44,72 @@ namespace Velnerio.DocumentFilters {
 		/// call never returns a value silently.
 		/// </summary>
 		public string GetSubType() {
-			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetSubType(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetSubType(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetSubType(string value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetSubType(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetSubType(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetCaption() {
-			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetCaption(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetCaption(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetCaption(string value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetCaption(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetCaption(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetContent() {
-			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetContent(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetContent(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetContent(string value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetContent(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetContent(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		/// <summary>
 		/// Values pass to native code unchanged. No range is checked on the managed side.
 		/// </summary>
 		public int GetErrorCorrectionLevel() {
-			int ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetErrorCorrectionLevel(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			int ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetErrorCorrectionLevel(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetErrorCorrectionLevel(int value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetErrorCorrectionLevel(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetErrorCorrectionLevel(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public int GetMargin() {
-			int ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetMargin(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			int ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetMargin(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetMargin(int value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetMargin(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetMargin(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetBgColor() {
-			string ret = isys_docfiltersPINVOKE.AnnotationBarcode_GetBgColor(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationBarcode_GetBgColor(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetBgColor(string value) {
-			isys_docfiltersPINVOKE.AnnotationBarcode_SetBgColor(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBarcode_SetBgColor(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		/// <summary>

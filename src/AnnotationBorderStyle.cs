@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -38,7 +37,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationBorderStyle(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationBorderStyle(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -46,25 +45,25 @@ namespace Velnerio.DocumentFilters {
 		}
 
 		public double GetWidth() {
-			double ret = isys_docfiltersPINVOKE.AnnotationBorderStyle_GetWidth(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			double ret = welrobex_docfiltersPINVOKE.AnnotationBorderStyle_GetWidth(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetWidth(double value) {
-			isys_docfiltersPINVOKE.AnnotationBorderStyle_SetWidth(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBorderStyle_SetWidth(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public double GetIntensity() {
-			double ret = isys_docfiltersPINVOKE.AnnotationBorderStyle_GetIntensity(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			double ret = welrobex_docfiltersPINVOKE.AnnotationBorderStyle_GetIntensity(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetIntensity(double value) {
-			isys_docfiltersPINVOKE.AnnotationBorderStyle_SetIntensity(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBorderStyle_SetIntensity(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		/// <summary>
@@ -72,8 +71,8 @@ namespace Velnerio.DocumentFilters {
 		/// comes back as a bare number.
 		/// </summary>
 		public AnnotationBorderStyleType GetBorderType() {
-			AnnotationBorderStyleType ret = (AnnotationBorderStyleType)isys_docfiltersPINVOKE.AnnotationBorderStyle_GetBorderType(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			AnnotationBorderStyleType ret = (AnnotationBorderStyleType)welrobex_docfiltersPINVOKE.AnnotationBorderStyle_GetBorderType(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
@@ -82,8 +81,8 @@ namespace Velnerio.DocumentFilters {
 		/// native ones.
 		/// </summary>
 		public void SetBorderType(AnnotationBorderStyleType value) {
-			isys_docfiltersPINVOKE.AnnotationBorderStyle_SetBorderType(swigCPtr, (int)value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationBorderStyle_SetBorderType(swigCPtr, (int)value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public double Width {
@@ -104,7 +103,7 @@ namespace Velnerio.DocumentFilters {
 			set { SetBorderType(value); }
 		}
 
-		public AnnotationBorderStyle() : this(isys_docfiltersPINVOKE.new_AnnotationBorderStyle(), true) {
+		public AnnotationBorderStyle() : this(welrobex_docfiltersPINVOKE.new_AnnotationBorderStyle(), true) {
 		}
 
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -15,7 +14,7 @@ namespace Velnerio.DocumentFilters {
 		/// Ownership passes unchanged to the base along with the pointer upcast to
 		/// AnnotationBarcode.
 		/// </summary>
-		internal AnnotationCode39(IntPtr cPtr, bool cMemoryOwn) : base(isys_docfiltersPINVOKE.AnnotationCode39_SWIGUpcast(cPtr), cMemoryOwn) {
+		internal AnnotationCode39(IntPtr cPtr, bool cMemoryOwn) : base(welrobex_docfiltersPINVOKE.AnnotationCode39_SWIGUpcast(cPtr), cMemoryOwn) {
 			swigCPtr = new HandleRef(this, cPtr);
 		}
 
@@ -32,7 +31,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationCode39(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationCode39(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -40,7 +39,7 @@ namespace Velnerio.DocumentFilters {
 			}
 		}
 
-		public AnnotationCode39() : this(isys_docfiltersPINVOKE.new_AnnotationCode39(), true) {
+		public AnnotationCode39() : this(welrobex_docfiltersPINVOKE.new_AnnotationCode39(), true) {
 		}
 
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -15,7 +14,7 @@ namespace Velnerio.DocumentFilters {
 		/// Ownership passes unchanged to the base along with the pointer upcast to
 		/// AnnotationBarcode.
 		/// </summary>
-		internal AnnotationCode93(IntPtr cPtr, bool cMemoryOwn) : base(isys_docfiltersPINVOKE.AnnotationCode93_SWIGUpcast(cPtr), cMemoryOwn) {
+		internal AnnotationCode93(IntPtr cPtr, bool cMemoryOwn) : base(welrobex_docfiltersPINVOKE.AnnotationCode93_SWIGUpcast(cPtr), cMemoryOwn) {
 			swigCPtr = new HandleRef(this, cPtr);
 		}
 
@@ -32,7 +31,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationCode93(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationCode93(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -40,7 +39,7 @@ namespace Velnerio.DocumentFilters {
 			}
 		}
 
-		public AnnotationCode93() : this(isys_docfiltersPINVOKE.new_AnnotationCode93(), true) {
+		public AnnotationCode93() : this(welrobex_docfiltersPINVOKE.new_AnnotationCode93(), true) {
 		}
 
 	}

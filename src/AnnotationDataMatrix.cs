@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -14,7 +13,7 @@ namespace Velnerio.DocumentFilters {
 		/// <summary>
 		/// The base receives the pointer upcast to AnnotationBarcode, with the same ownership flag.
 		/// </summary>
-		internal AnnotationDataMatrix(IntPtr cPtr, bool cMemoryOwn) : base(isys_docfiltersPINVOKE.AnnotationDataMatrix_SWIGUpcast(cPtr), cMemoryOwn) {
+		internal AnnotationDataMatrix(IntPtr cPtr, bool cMemoryOwn) : base(welrobex_docfiltersPINVOKE.AnnotationDataMatrix_SWIGUpcast(cPtr), cMemoryOwn) {
 			swigCPtr = new HandleRef(this, cPtr);
 		}
 
@@ -31,7 +30,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationDataMatrix(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationDataMatrix(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -39,7 +38,7 @@ namespace Velnerio.DocumentFilters {
 			}
 		}
 
-		public AnnotationDataMatrix() : this(isys_docfiltersPINVOKE.new_AnnotationDataMatrix(), true) {
+		public AnnotationDataMatrix() : this(welrobex_docfiltersPINVOKE.new_AnnotationDataMatrix(), true) {
 		}
 
 	}

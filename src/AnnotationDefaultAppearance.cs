@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using isys_docfiltersPINVOKE = Velnerio.DocumentFilters.welrobex_docfiltersPINVOKE;
 
 namespace Velnerio.DocumentFilters {
 
@@ -38,7 +37,7 @@ namespace Velnerio.DocumentFilters {
 				if (swigCPtr.Handle != IntPtr.Zero) {
 					if (swigCMemOwn) {
 						swigCMemOwn = false;
-						isys_docfiltersPINVOKE.delete_AnnotationDefaultAppearance(swigCPtr);
+						welrobex_docfiltersPINVOKE.delete_AnnotationDefaultAppearance(swigCPtr);
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
@@ -46,19 +45,19 @@ namespace Velnerio.DocumentFilters {
 		}
 
 		public string GetFontName() {
-			string ret = isys_docfiltersPINVOKE.AnnotationDefaultAppearance_GetFontName(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_GetFontName(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
 		public void SetFontName(string value) {
-			isys_docfiltersPINVOKE.AnnotationDefaultAppearance_SetFontName(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_SetFontName(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public double GetFontSize() {
-			double ret = isys_docfiltersPINVOKE.AnnotationDefaultAppearance_GetFontSize(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			double ret = welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_GetFontSize(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
@@ -67,13 +66,13 @@ namespace Velnerio.DocumentFilters {
 		/// after the call.
 		/// </summary>
 		public void SetFontSize(double value) {
-			isys_docfiltersPINVOKE.AnnotationDefaultAppearance_SetFontSize(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_SetFontSize(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string GetTextColor() {
-			string ret = isys_docfiltersPINVOKE.AnnotationDefaultAppearance_GetTextColor(swigCPtr);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			string ret = welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_GetTextColor(swigCPtr);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 			return ret;
 		}
 
@@ -81,8 +80,8 @@ namespace Velnerio.DocumentFilters {
 		/// The color is a string forwarded unchanged, and its format is decided by native code.
 		/// </summary>
 		public void SetTextColor(string value) {
-			isys_docfiltersPINVOKE.AnnotationDefaultAppearance_SetTextColor(swigCPtr, value);
-			if (isys_docfiltersPINVOKE.SWIGPendingException.Pending) throw isys_docfiltersPINVOKE.SWIGPendingException.Retrieve();
+			welrobex_docfiltersPINVOKE.AnnotationDefaultAppearance_SetTextColor(swigCPtr, value);
+			if (welrobex_docfiltersPINVOKE.SWIGPendingException.Pending) throw welrobex_docfiltersPINVOKE.SWIGPendingException.Retrieve();
 		}
 
 		public string FontName {
@@ -104,7 +103,7 @@ namespace Velnerio.DocumentFilters {
 		/// Creates a native object that this wrapper owns. Calling Dispose frees it without waiting
 		/// for the finalizer.
 		/// </summary>
-		public AnnotationDefaultAppearance() : this(isys_docfiltersPINVOKE.new_AnnotationDefaultAppearance(), true) {
+		public AnnotationDefaultAppearance() : this(welrobex_docfiltersPINVOKE.new_AnnotationDefaultAppearance(), true) {
 		}
 
 	}
