@@ -40,11 +40,11 @@ public class DocumentFilters : IDisposable {
   public Extractor GetExtractor(System.IO.Stream Stream) {
     // The bridge adapts a .NET stream to IGRStream. The IGRStream overload ties its lifetime to
     // the extractor.
-    return GetExtractor((IGRStream)new IGRStreamBridge(Stream));
+    return GetExtractor(new IGRStreamBridge(Stream));
   }
 
   public Canvas MakeOutputCanvas(System.IO.Stream Stream, int type, string options) {
-    return MakeOutputCanvas((IGRStream)new IGRStreamBridge(Stream), type, options);
+    return MakeOutputCanvas(new IGRStreamBridge(Stream), type, options);
   }
 
   public void Initialize(string License, string Path) {
